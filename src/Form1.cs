@@ -85,15 +85,18 @@ namespace WindowsFormsApp_Rajzolas1
 
             // A szakasz rajzolása a grafikus objektum DrawLine() metódusával
             g.DrawLine(tmpPen, szakaszVizszintes.p1, szakaszVizszintes.p2);
+            tmpPen.Dispose();
 
             tmpPen = new Pen(szakaszFüggőleges.szín);
             g.DrawLine(tmpPen, szakaszFüggőleges.p1, szakaszFüggőleges.p2);
+            tmpPen.Dispose();
 
 
             // TÉGLALAP RAJZOLÁSA
             tmpPen = new Pen(téglalap.szín);
             // A téglalap rajzolása a grafikus objektum DrawRectangle() metódusával
             g.DrawRectangle(tmpPen, téglalap.p1.X, téglalap.p1.Y, téglalap.p2.X, téglalap.p2.Y);
+            tmpPen.Dispose();
 
 
             // KÖR RAJZOLÁSA
@@ -102,6 +105,7 @@ namespace WindowsFormsApp_Rajzolas1
             // Like DrawRectangle, this reads p2 as the bounding box's width and height, not as a
             // second corner.
             g.DrawEllipse(tmpPen, kör.p1.X, kör.p1.Y, kör.p2.X, kör.p2.Y);
+            tmpPen.Dispose();
         } // frmFo_Paint vége
 
 
